@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class RCCCarCamera : MonoBehaviour {
+	public float distance;
+	public float height;
+}

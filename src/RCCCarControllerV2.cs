@@ -1,0 +1,5 @@
+using UnityEngine;
+
+public class RCCCarControllerV2 : MonoBehaviour {
+	public Transform SteeringWheel;
+}
